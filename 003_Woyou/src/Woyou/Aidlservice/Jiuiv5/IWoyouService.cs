@@ -2,6 +2,11 @@ using Android.OS;
 
 namespace Woyou.Aidlservice.Jiuiv5
 {
+    /// <summary>
+    /// Binder contract for the device's built-in printer service. The member set and order here
+    /// must match the service side exactly, because the calls are matched across the process
+    /// boundary.
+    /// </summary>
     public partial interface IWoyouService : IInterface
     {
         /// <summary>
@@ -14,6 +19,9 @@ namespace Woyou.Aidlservice.Jiuiv5
 
         string GetServiceVersion();
 
+        /// <summary>
+        /// Call this before other printing so the printer starts in a known state.
+        /// </summary>
         void  PrinterInit(ICallback callback);
 
         void  PrinterSelfChecking(ICallback callback);
@@ -53,11 +61,15 @@ namespace Woyou.Aidlservice.Jiuiv5
         void  CommitPrinterBuffer();
 
         /// <summary>
+        /// Calls made between entering and leaving buffer mode are held back. Passing true for
+        /// clean drops anything already buffered.
         /// The flag goes over the channel as the int 1 or 0.
         /// </summary>
         void EnterPrinterBuffer(bool clean);
 
         /// <summary>
+        /// Passing true for commit sends the buffered content to the printer, and false discards
+        /// it.
         /// The flag goes over the channel as the int 1 or 0.
         /// </summary>
         void ExitPrinterBuffer(bool commit);
@@ -71,6 +83,9 @@ namespace Woyou.Aidlservice.Jiuiv5
 
         void ClearBuffer();
 
+        /// <summary>
+        /// Behaves like CommitPrinterBuffer but reports the result through the callback.
+        /// </summary>
         void CommitPrinterBufferWithCallback(ICallback callback);
 
         void ExitPrinterBufferWithCallback(bool commit, ICallback callback);
@@ -89,6 +104,9 @@ namespace Woyou.Aidlservice.Jiuiv5
 
         int GetForcedRowHeight();
 
+        /// <summary>
+        /// Returns an int even though SetFontName takes a string typeface.
+        /// </summary>
         int GetFontName();
 
         int GetPrinterDensity();

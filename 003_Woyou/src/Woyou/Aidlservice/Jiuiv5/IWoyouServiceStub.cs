@@ -150,7 +150,7 @@ namespace Woyou.Aidlservice.Jiuiv5
         /// Arguments must be read in exactly the order and types the proxy wrote them, because a
         /// parcel has no field names. A mismatch shifts every later read.
         /// </summary>
-        protected override bool OnTransact(int code, Parcel data, Parcel reply, int flags)
+        protected override bool OnTransact(int code, Parcel data, Parcel reply, TransactionFlags flags)
         {
             switch(code)
             {
