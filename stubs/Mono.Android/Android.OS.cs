@@ -139,9 +139,12 @@ namespace Android.OS
             position = 0;
         }
 
+        /// <summary>
+        /// As on Android, a read past the end gives zero or null.
+        /// </summary>
         private T Read<T>()
         {
-            return (T)values[position++];
+            return position < values.Count ? (T)values[position++] : default;
         }
 
         public void WriteInt(int val) => values.Add(val);
