@@ -1,13 +1,7 @@
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Webkit;
-using Android.Widget;
 using Java.Interop;
-using Java.IO;
 using Java.Lang;
-using Java.Math;
-using Java.Util;
 using IntPtr = System.IntPtr;
 
 namespace Com.Mivoto.Android.Audiojack

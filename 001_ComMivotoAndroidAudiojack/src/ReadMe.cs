@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Util;
 using Com.Mivoto.Android.Audiojack;
 using Java.Interop;
 using Java.Lang;
@@ -24,6 +23,31 @@ internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 /// getState_isAttached and getState_isConnected.
 /// </summary>
 internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+/// <summary>
+/// The other shapes in the same scheme: after PP, one letter a parameter (L a Java object or array
+/// reference, B byte, D double, I int, Z boolean), then the return-type letter (L an object).
+/// </summary>
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PPB_L (IntPtr jnienv, IntPtr klass, sbyte p0);
+internal delegate bool _JniMarshal_PPD_Z (IntPtr jnienv, IntPtr klass, double p0);
+internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate bool _JniMarshal_PPID_Z (IntPtr jnienv, IntPtr klass, int p0, double p1);
+internal delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate IntPtr _JniMarshal_PPL_L (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate int _JniMarshal_PPLI_I (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate IntPtr _JniMarshal_PPLI_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate void _JniMarshal_PPLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate IntPtr _JniMarshal_PPLIZ_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, bool p2);
+internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPLDLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1, IntPtr p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLDZZZLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1, bool p2, bool p3, bool p4, IntPtr p5, IntPtr p6);
+internal delegate IntPtr _JniMarshal_PPDLL_L (IntPtr jnienv, IntPtr klass, double p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate bool _JniMarshal_PPZ_Z (IntPtr jnienv, IntPtr klass, bool p0);
 
 namespace Com.Mivoto.Android.Audiojack
 {

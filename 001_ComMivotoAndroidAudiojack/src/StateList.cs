@@ -174,7 +174,7 @@ namespace Com.Mivoto.Android.Audiojack
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public StateList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe StateList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when a subclass or the runtime has bound this object, so
             // return here rather than create a second Java instance.

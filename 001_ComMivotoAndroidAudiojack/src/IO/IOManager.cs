@@ -46,7 +46,7 @@ namespace Com.Mivoto.Android.Audiojack.IO
 				// method exactly. When this runs on a managed subclass, the Java implementation is
 				// called non-virtually, so a C# override that calls base does not loop back into
 				// itself.
-				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Android.Audiojack.StructConfigParameters>(_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfigCopy.()Lcom/mivoto/android/audiojack/StructConfigParameters;", this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Android.Audiojack.StructConfigParameters>(_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfigCopy.()Lcom/mivoto/android/audiojack/StructConfigParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Com.Mivoto.Android.Audiojack.IO
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.android.audiojack.io']/class[@name='IOManager']/method[@name='getTonePlayer' and count(parameter)=0]"
 			[Register ("getTonePlayer", "()Lcom/mivoto/android/audiojack/io/TonePlayer;", "GetGetTonePlayerHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Android.Audiojack.IO.TonePlayer>(_members.InstanceMethods.InvokeVirtualObjectMethod ("getTonePlayer.()Lcom/mivoto/android/audiojack/io/TonePlayer;", this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Android.Audiojack.IO.TonePlayer>(_members.InstanceMethods.InvokeVirtualObjectMethod ("getTonePlayer.()Lcom/mivoto/android/audiojack/io/TonePlayer;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
