@@ -13,6 +13,7 @@ namespace Android.App
     {
         private sealed class Running
         {
+            public (string, string) Key;
             public Service Service;
             public ComponentName Name;
             public int Bindings;
@@ -52,13 +53,13 @@ namespace Android.App
             if (!running.TryGetValue((packageName, intent.Action), out Running run))
             {
                 Service service = create();
-                run = new Running { Service = service, Name = new ComponentName(packageName, service.GetType().FullName) };
-                running[(packageName, intent.Action)] = run;
+                run = new Running { Key = (packageName, intent.Action), Service = service, Name = new ComponentName(packageName, service.GetType().FullName) };
+                running[run.Key] = run;
                 service.Host = this;
                 service.OnCreate();
             }
-            run.Bindings++;
-            bindings[conn] = run;
+            if (bindings.TryAdd(conn, run))
+                run.Bindings++;
             IBinder binder = run.Service.OnBind(intent);
             conn.OnServiceConnected(run.Name, remote ? RemoteBinder.Cross(binder) : binder);
             return true;
@@ -68,7 +69,7 @@ namespace Android.App
         {
             if (!bindings.Remove(conn, out Running run) || --run.Bindings > 0)
                 return;
-            running.Remove(running.First(r => r.Value == run).Key);
+            running.Remove(run.Key);
             run.Service.OnDestroy();
         }
 
