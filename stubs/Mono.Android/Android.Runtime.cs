@@ -68,14 +68,15 @@ namespace Android.Runtime
         }
     }
 
+    /// <summary>
+    /// One argument of a JNI call. With no Java VM to receive it, it carries nothing.
+    /// </summary>
     public struct JValue
     {
-        private readonly JniArgumentValue value;
-
-        public JValue(IntPtr value) => this.value = new JniArgumentValue(value);
-        public JValue(bool value) => this.value = new JniArgumentValue(value);
-        public JValue(int value) => this.value = new JniArgumentValue(value);
-        public JValue(double value) => this.value = new JniArgumentValue(value);
+        public JValue(IntPtr value) { }
+        public JValue(bool value) { }
+        public JValue(int value) { }
+        public JValue(double value) { }
     }
 
     public static unsafe class JNIEnv

@@ -20,19 +20,20 @@ namespace Java.Interop
         public IntPtr Handle { get; }
     }
 
+    /// <summary>
+    /// One argument of a JNI call. With no Java VM to receive it, it carries nothing.
+    /// </summary>
     public struct JniArgumentValue
     {
-        private readonly long value;
-
-        public JniArgumentValue(IntPtr value) => this.value = (long)value;
-        public JniArgumentValue(bool value) => this.value = value ? 1 : 0;
-        public JniArgumentValue(sbyte value) => this.value = value;
-        public JniArgumentValue(char value) => this.value = value;
-        public JniArgumentValue(short value) => this.value = value;
-        public JniArgumentValue(int value) => this.value = value;
-        public JniArgumentValue(long value) => this.value = value;
-        public JniArgumentValue(float value) => this.value = BitConverter.SingleToInt32Bits(value);
-        public JniArgumentValue(double value) => this.value = BitConverter.DoubleToInt64Bits(value);
+        public JniArgumentValue(IntPtr value) { }
+        public JniArgumentValue(bool value) { }
+        public JniArgumentValue(sbyte value) { }
+        public JniArgumentValue(char value) { }
+        public JniArgumentValue(short value) { }
+        public JniArgumentValue(int value) { }
+        public JniArgumentValue(long value) { }
+        public JniArgumentValue(float value) { }
+        public JniArgumentValue(double value) { }
     }
 
     /// <summary>
