@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using IDTechSDK;
 using System.Text;
+using System.Globalization;
 
 namespace SDKuDemo
 {
@@ -387,8 +388,10 @@ namespace SDKuDemo
 
             transactionString.AppendLine(printJustified("Transaction Type:", transType));
             transactionString.AppendLine(printJustified("Date/Time:", dateAndTime));
-            // A missing or all-zero 9F02 amount is replaced by _msrAmount.
+            // A missing or all-zero 9F02 amount is replaced by _msrAmount; otherwise its twelve
+            // digits in minor units are shown with two decimals, as _msrAmount is.
             if (amount.Length == 0 || amount.Equals("000000000000")) amount = _msrAmount;
+            else amount = (decimal.Parse(amount, CultureInfo.InvariantCulture) / 100).ToString("0.00", CultureInfo.InvariantCulture);
 
             if (amount.Length > 0)
                 transactionString.AppendLine(printJustified("Amount:", amount));

@@ -44,7 +44,7 @@ namespace SDKuDemo.Tests
             Assert.Contains("Entry Method:          CONTACT", receipt);
             Assert.Contains("Name:                 DOE/JANE", receipt);
             Assert.Contains("Account:      ************0119", receipt);
-            Assert.Contains("Amount:           000000000150", receipt);
+            Assert.Contains("Amount:                   1.50", receipt);
             Assert.Contains("AID:            A0000000031010", receipt);
             Assert.Contains("Auth Code:                  00", receipt);
             Assert.Contains("TC:           1122334455667788", receipt);
