@@ -725,6 +725,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -742,6 +743,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -819,6 +821,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -837,6 +840,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -855,6 +859,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -873,6 +878,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -891,6 +897,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -909,6 +916,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -927,6 +935,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -947,6 +956,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -967,6 +977,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -989,6 +1000,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1009,6 +1021,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1027,6 +1040,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1048,6 +1062,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1064,6 +1079,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1082,6 +1098,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1099,6 +1116,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1119,6 +1137,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1136,6 +1155,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1152,6 +1172,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1169,6 +1190,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1187,6 +1209,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1209,6 +1232,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1390,6 +1414,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1427,6 +1452,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
@@ -1447,6 +1473,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    _reply.Recycle();
                     _data.Recycle();
                 }
             }
