@@ -252,7 +252,7 @@ namespace SDKuDemo
                 merchID = "";
             // Hex string goes to bytes and back through byteToString for display.
             byte[] merchIDB = Common.getByteArray(merchID);
-            String MrchantID = Common.byteToString(merchIDB, 0, merchIDB.Length);
+            String merchantID = Common.byteToString(merchIDB, 0, merchIDB.Length);
 
 
 
