@@ -7,7 +7,7 @@ namespace Woyou.Aidlservice.Jiuiv5
     /// must match the service side exactly, because the calls are matched across the process
     /// boundary.
     /// </summary>
-    public partial interface IWoyouService : IInterface
+    public interface IWoyouService : IInterface
     {
         /// <summary>
         /// The whole array goes over the channel and offset and length travel as separate ints; how

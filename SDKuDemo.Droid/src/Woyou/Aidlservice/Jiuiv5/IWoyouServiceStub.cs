@@ -88,7 +88,7 @@ namespace Woyou.Aidlservice.Jiuiv5
             }
             // In the same process this returns the stub itself, and calls then skip parceling
             // entirely.
-            IInterface iin = (IInterface)obj.QueryLocalInterface(descriptor);
+            IInterface iin = obj.QueryLocalInterface(descriptor);
             if (((iin != null) && (iin is IWoyouService)))
             {
                 return ((IWoyouService)iin);
@@ -1053,9 +1053,9 @@ namespace Woyou.Aidlservice.Jiuiv5
                 {
                     _data.WriteInterfaceToken(descriptor);
 				    // The bean array is written as a typed array with flags 0 and read back with
-				    // the bean's Creator. The cast relies on TransBean deriving from
-				    // Java.Lang.Object.
-				    _data.WriteTypedArray((Java.Lang.Object[])transbean, 0);
+				    // the bean's Creator. It passes as Java.Lang.Object[] because TransBean
+				    // derives from Java.Lang.Object.
+				    _data.WriteTypedArray(transbean, 0);
                     _data.WriteStrongBinder((((callback != null)) ? (callback.AsBinder()) : (null)));
                     remote.Transact(IWoyouServiceStub.TransactionCommitPrint, _data, _reply, 0);
                     _reply.ReadException();
