@@ -332,11 +332,11 @@ namespace SDKuDemo
             }
 
 
-            String t2 = "";
-            unenc_data_tags_dict.TryGetValue("56", out t2);
+            String track1Data = "";
+            unenc_data_tags_dict.TryGetValue("56", out track1Data);
             // Tag 56 holds track data, copied as ASCII into card.msr_track1 so the name fallback
             // below can use it; this changes the caller's object.
-            if (t2 != null && t2.Length > 0) card.msr_track1 = Common.getASCIIArray(t2);
+            if (track1Data != null && track1Data.Length > 0) card.msr_track1 = Common.getASCIIArray(track1Data);
 
             // Track 1 splits on '^': the first field becomes the account number and the second the
             // name.
